@@ -24,10 +24,10 @@ public class WandTests
 			Assert.Equal("wand", Run("press", hold)[1]);
 			string[] line = Run("release");
 			Assert.Equal("wand_dark", line[1]);
-			Assert.Contains(line[3], spells);
 			Assert.Equal(pitch, line[4]);
 			Assert.Equal("True", line[5]);
 		}
+		Assert.Equal(spells, Enumerable.Range(0, 60).Select(i => Run("press", "release")[3]).Distinct().OrderBy(name => name));
 	}
 
 	[Fact]
