@@ -6,6 +6,7 @@ using UnityEngine;
 public class Scene
 {
 	GameObject wand = new GameObject("wand"), sound = new GameObject("sound"), back = new GameObject("back");
+	GameObject[] objects;
 
 	public Scene()
 	{
@@ -17,7 +18,8 @@ public class Scene
 		for (int i = 0; i < sounds.Length; i++) sounds[i] = new AudioClip { name = "spell_0" + (i + 1) };
 		back.AddComponent<UISprite>().spriteName = "Back_01";
 		back.AddComponent<back_change>();
-		foreach (GameObject g in new[] { wand, sound, back }) g.SendMessage("Start");
+		objects = new[] { wand, sound, back };
+		foreach (GameObject g in objects) g.SendMessage("Start");
 	}
 
 	// press/release touch the wand, a number is seconds passing, back/engine are button messages, any other word a held key
@@ -29,7 +31,7 @@ public class Scene
 		else if (arg == "back") back.SendMessage("ChangeBack");
 		else if (arg == "engine") sound.SendMessage("PlayEngine");
 		else Input.held = arg;
-		foreach (GameObject g in new[] { wand, sound, back }) g.SendMessage("Update");
+		foreach (GameObject g in objects) g.SendMessage("Update");
 		AudioSource source = sound.GetComponent<AudioSource>();
 		return FormattableString.Invariant($"{arg} {wand.GetComponent<UISprite>().spriteName} {back.GetComponent<UISprite>().spriteName} {source.clip?.name} {source.pitch} {source.isPlaying}");
 	}
